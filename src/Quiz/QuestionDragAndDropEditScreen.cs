@@ -209,7 +209,7 @@ namespace Quiz
 
                 // Built from the working directory, not the executable folder, so the images
                 // folder moves if the program is started from elsewhere.
-                string savePath = Directory.GetCurrentDirectory() + "\\config\\images\\";
+                string savePath = Directory.GetCurrentDirectory() + "/config/images/";
 
                 if (!ReadQuestions.CreateConfigDir())
                 {
@@ -414,7 +414,7 @@ namespace Quiz
             var text2 = (xtxtbxText2.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxText2.Text)) ? xtxtbxText2.Text : "";
             var text3 = (xtxtbxText3.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxText3.Text)) ? xtxtbxText3.Text : "";
 
-            string savePath = Directory.GetCurrentDirectory() + "\\config\\images\\";
+            string savePath = Directory.GetCurrentDirectory() + "/config/images/";
 
             // Stops here if the config folder cannot be made. The question file is not written, so
             // no row refers to images that were never copied.

@@ -97,7 +97,7 @@ namespace Quiz
             Cursor.Current = Cursors.WaitCursor;
 
             // Get path
-            string path = Directory.GetCurrentDirectory() + "\\config\\images\\";
+            string path = Directory.GetCurrentDirectory() + "/config/images/";
 
             // Set images
             if (!ReadQuestions.CreateConfigDir()) return; 

@@ -420,7 +420,7 @@ namespace Quiz
         {
             // The quiz names file lives in the config folder under the current working directory.
             string currentDirectory = Directory.GetCurrentDirectory() ?? "";
-            string quizNames = currentDirectory + @"\config\quiznames.txt";
+            string quizNames = currentDirectory + "/config/quiznames.txt";
             int selectedIndex = xcbxQuizes.SelectedIndex;
 
             if (!ReadQuestions.CreateConfigDir())
@@ -440,7 +440,7 @@ namespace Quiz
 
                         // The new names are first written to a temporary file, then swapped in for
                         // the real file. If writing fails, the old file is left as it was.
-                        using (FileStream fs = new FileStream(currentDirectory + @"\config\quiznamestemp.txt", FileMode.Create,
+                        using (FileStream fs = new FileStream(currentDirectory + "/config/quiznamestemp.txt", FileMode.Create,
                             FileAccess.Write))
                         using (StreamWriter outputFile = new StreamWriter(fs))
                         {
@@ -474,10 +474,10 @@ namespace Quiz
                             }
                         }
 
-                        if (File.Exists(currentDirectory + @"\config\quiznamestemp.txt"))
+                        if (File.Exists(currentDirectory + "/config/quiznamestemp.txt"))
                         {
                             File.Delete(quizNames ?? "");
-                            File.Move(currentDirectory + @"\config\quiznamestemp.txt", quizNames ?? "");
+                            File.Move(currentDirectory + "/config/quiznamestemp.txt", quizNames ?? "");
                         }
                     }
                     catch
@@ -490,9 +490,9 @@ namespace Quiz
                         // Runs on success and on failure. After a successful move the temporary
                         // file no longer exists, so only a leftover from a failed attempt is
                         // deleted.
-                        if (File.Exists(currentDirectory + @"\config\quiznamestemp.txt"))
+                        if (File.Exists(currentDirectory + "/config/quiznamestemp.txt"))
                         {
-                            File.Delete(currentDirectory + @"\config\quiznamestemp.txt");
+                            File.Delete(currentDirectory + "/config/quiznamestemp.txt");
                         }
                     }
                 }
