@@ -18,7 +18,7 @@ namespace Quiz
         /// Zero based, choosing one of the three quiz question sets.
         /// </summary>
         private readonly int quizNum; //which quizquestion to edit
-        private readonly int questionPos; //which question to edit
+        private int questionPos; //which question to edit
         private bool unsavedChanges = false; //for showing save icon
         /// <summary>
         /// Set only by browsing, and used by Save to decide whether an existing file may need
@@ -441,6 +441,8 @@ namespace Quiz
                     MessageBox.Show("Unable to save question. Please ensure that you have permission to write to " + savePath, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return false;
                 }
+                // The new question is the last row of its quiz, so a later save edits it.
+                questionPos = ReadQuestions.QuestionCount(quizNum) - 1;
             }
             else if (method == "edit")
             {

@@ -22,7 +22,7 @@ namespace Quiz
         #endregion
         private string method;
         private readonly int quizNum;
-        private readonly int questionPos;
+        private int questionPos;
         private bool unsavedChanges;
 
         // QuestionRadioButtonEditScreen constructor.
@@ -264,6 +264,8 @@ namespace Quiz
                         MessageBox.Show("Unable to save question. Please ensure that the respective quizquestions file in " + Directory.GetCurrentDirectory() + @"\config\" + " is not in use.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
+                    // The new question is the last row of its quiz, so a later save edits it.
+                    questionPos = ReadQuestions.QuestionCount(quizNum) - 1;
                 }
 
                 // Edit.

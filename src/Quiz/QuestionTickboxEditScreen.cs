@@ -12,7 +12,7 @@ namespace Quiz
         // Class wide variables
         private string method;
         private readonly int quizNum;
-        private readonly int questionPos;
+        private int questionPos;
         private bool unsavedChanges;
         private readonly ToolTip toolTip = new ToolTip();
         private readonly Bitmap save = Resources.Save;
@@ -297,6 +297,8 @@ namespace Quiz
                         MessageBox.Show("Unable to save question. Please ensure that the respective quizquestions file in " + Directory.GetCurrentDirectory() + "\\config\\ is not in use.", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return false;
                     }
+                    // The new question is the last row of its quiz, so a later save edits it.
+                    questionPos = ReadQuestions.QuestionCount(quizNum) - 1;
                 }
                 // If this is an existing question, edit it and then write it to the file
                 else if (method == "edit") // Modify file

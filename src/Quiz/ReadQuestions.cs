@@ -139,6 +139,14 @@ namespace Quiz
         }
 
         /// <summary>
+        /// Returns how many questions the quiz's file holds, blank lines included.
+        /// </summary>
+        public static int QuestionCount(int quizNum)
+        {
+            return File.ReadAllLines(QuizFile(quizNum)).Length;
+        }
+
+        /// <summary>
         /// Mode "delete" removes the question at questionIndex from the quiz's file, mode "edit"
         /// replaces it. Returns false when the question is not there or the file cannot be written.
         /// </summary>

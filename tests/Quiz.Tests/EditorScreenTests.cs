@@ -23,6 +23,11 @@ namespace Quiz.Tests
             Handle(screen, "XpctbxSave_Click");
 
             Assert.Equal(new[] { "[Radio]~Old~a~b~~~~~1~0~0~0~0~0", "[Tickbox]~Which are even?~Two~Three~Four~~~~1~0~1~0~0~0" }, QuizLines(1));
+
+            // A second save on the same screen edits the question it added.
+            Field<CheckBox>(screen, "xchkbxAnswer2").Checked = true;
+            Handle(screen, "XpctbxSave_Click");
+            Assert.Equal(new[] { "[Radio]~Old~a~b~~~~~1~0~0~0~0~0", "[Tickbox]~Which are even?~Two~Three~Four~~~~1~1~1~0~0~0" }, QuizLines(1));
         }
 
         [Fact]
