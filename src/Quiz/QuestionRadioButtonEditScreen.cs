@@ -244,11 +244,12 @@ namespace Quiz
                 int chkAnswer4 = xrdbtnAnswer4.Checked ? 1 : 0;
 
                 // A box still showing its placeholder, or only whitespace, is saved as an empty
-                // string, never as "Answer...".
+                // string, never as "Answer...". So is answer 4 when it is hidden because answer 3
+                // is empty.
                 string d1Answer1 = xtxtbxAnswer1.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer1.Text) ? xtxtbxAnswer1.Text : "";
                 string d1Answer2 = xtxtbxAnswer2.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer2.Text) ? xtxtbxAnswer2.Text : "";
                 string d1Answer3 = xtxtbxAnswer3.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer3.Text) ? xtxtbxAnswer3.Text : "";
-                string d1Answer4 = xtxtbxAnswer4.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer4.Text) ? xtxtbxAnswer4.Text : "";
+                string d1Answer4 = xtxtbxAnswer4.Visible && xtxtbxAnswer4.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer4.Text) ? xtxtbxAnswer4.Text : "";
 
                 // Returns false with no message of its own here, and the wait cursor is left set.
                 if (!ReadQuestions.CreateConfigDir())

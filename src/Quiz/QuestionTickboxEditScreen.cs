@@ -267,21 +267,22 @@ namespace Quiz
                 // with it unchanged.
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Set checkbox status for the question
+                // Set checkbox status for the question. From the third answer on, a box or an
+                // answer hidden because an earlier answer is empty is saved as unticked and empty.
                 int answer1 = xchkbxAnswer1.Checked ? 1 : 0;
                 int answer2 = xchkbxAnswer2.Checked ? 1 : 0;
-                int answer3 = xchkbxAnswer3.Checked ? 1 : 0;
-                int answer4 = xchkbxAnswer4.Checked ? 1 : 0;
-                int answer5 = xchkbxAnswer5.Checked ? 1 : 0;
-                int answer6 = xchkbxAnswer6.Checked ? 1 : 0;
+                int answer3 = xchkbxAnswer3.Checked && xchkbxAnswer3.Visible ? 1 : 0;
+                int answer4 = xchkbxAnswer4.Checked && xchkbxAnswer4.Visible ? 1 : 0;
+                int answer5 = xchkbxAnswer5.Checked && xchkbxAnswer5.Visible ? 1 : 0;
+                int answer6 = xchkbxAnswer6.Checked && xchkbxAnswer6.Visible ? 1 : 0;
 
                 // Set each answer's text if textbox is not empty and is not just the text instruction
                 string textboxAnswer1 = xtxtbxAnswer1.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer1.Text) ? xtxtbxAnswer1.Text : "";
                 string textboxAnswer2 = xtxtbxAnswer2.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer2.Text) ? xtxtbxAnswer2.Text : "";
                 string textboxAnswer3 = xtxtbxAnswer3.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer3.Text) ? xtxtbxAnswer3.Text : "";
-                string textboxAnswer4 = xtxtbxAnswer4.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer4.Text) ? xtxtbxAnswer4.Text : "";
-                string textboxAnswer5 = xtxtbxAnswer5.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer5.Text) ? xtxtbxAnswer5.Text : "";
-                string textboxAnswer6 = xtxtbxAnswer6.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer6.Text) ? xtxtbxAnswer6.Text : "";
+                string textboxAnswer4 = xtxtbxAnswer4.Visible && xtxtbxAnswer4.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer4.Text) ? xtxtbxAnswer4.Text : "";
+                string textboxAnswer5 = xtxtbxAnswer5.Visible && xtxtbxAnswer5.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer5.Text) ? xtxtbxAnswer5.Text : "";
+                string textboxAnswer6 = xtxtbxAnswer6.Visible && xtxtbxAnswer6.ForeColor == Color.Black && !string.IsNullOrWhiteSpace(xtxtbxAnswer6.Text) ? xtxtbxAnswer6.Text : "";
 
                 // Create config folder if not existing
                 if (!ReadQuestions.CreateConfigDir())

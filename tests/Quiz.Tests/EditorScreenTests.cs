@@ -28,6 +28,13 @@ namespace Quiz.Tests
             Field<CheckBox>(screen, "xchkbxAnswer2").Checked = true;
             Handle(screen, "XpctbxSave_Click");
             Assert.Equal(new[] { "[Radio]~Old~a~b~~~~~1~0~0~0~0~0", "[Tickbox]~Which are even?~Two~Three~Four~~~~1~1~1~0~0~0" }, QuizLines(1));
+
+            // Clearing a ticked third answer hides its box and the fourth answer: neither is saved.
+            Type(screen, "xtxtbxAnswer4", "XtxtbxAnswer_Enter", "Six");
+            Field<CheckBox>(screen, "xchkbxAnswer4").Checked = true;
+            Field<TextBox>(screen, "xtxtbxAnswer3").Text = "";
+            Handle(screen, "XpctbxSave_Click");
+            Assert.Equal("[Tickbox]~Which are even?~Two~Three~~~~~1~1~0~0~0~0", QuizLines(1)[1]);
         }
 
         [Fact]
@@ -40,6 +47,10 @@ namespace Quiz.Tests
 
             Assert.Equal("Rome", Field<TextBox>(screen, "xtxtbxAnswer1").Text);
             Field<RadioButton>(screen, "xrdbtnAnswer2").Checked = true;
+            // A fourth answer hidden by clearing the third is not saved.
+            Type(screen, "xtxtbxAnswer3", "XtxtbxAnswer_Enter", "Berlin");
+            Type(screen, "xtxtbxAnswer4", "XtxtbxAnswer_Enter", "Madrid");
+            Field<TextBox>(screen, "xtxtbxAnswer3").Text = "";
             Handle(screen, "XpctbxSave_Click");
 
             Assert.Equal(new[] { "[Radio]~Keep~a~b~~~~~1~0~0~0~0~0", "[Radio]~Capital of France?~Rome~Paris~~~~~0~1~0~0~0~0" }, QuizLines(0));
