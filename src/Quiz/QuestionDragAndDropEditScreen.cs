@@ -21,8 +21,8 @@ namespace Quiz
         private int questionPos; //which question to edit
         private bool unsavedChanges = false; //for showing save icon
         /// <summary>
-        /// Set only by browsing, and used by Save to decide whether an existing file may need
-        /// overwriting.
+        /// Set by browsing, and used by Save to decide whether an existing file may need
+        /// overwriting. Save clears it once that image is dealt with.
         /// </summary>
         private bool image1Changed = false; //whether to prompt if images already exist in images directory as they are different
         private bool image2Changed = false;
@@ -309,40 +309,43 @@ namespace Quiz
 
                     try
                     {
-                        using (var stream = new FileStream(imageSource, FileMode.Open, FileAccess.Read))
+                        // The bitmap reads from its stream for as long as it lives, so the file is read
+                        // into memory that stays with it, and the file itself is closed at once.
+                        var stream = new MemoryStream(File.ReadAllBytes(imageSource));
+                        //show image in the image panel
+                        var button = (Button)sender;
+
+                        //show image in the appropriate picture box, set the global filepath and set change to True so can prompt if overwrite
+                        if (button.Name == "xbtnBrowse1")
                         {
-                            //show image in the image panel
-                            var button = (Button)sender;
-
-                            //show image in the appropriate picture box, set the global filepath and set change to True so can prompt if overwrite
-                            if (button.Name == "xbtnBrowse1")
-                            {
-                                image1bmp = new Bitmap(stream);
-                                xpcbImage1.Image = image1bmp;
-                                // The full source path is kept so that Save can take its file name
-                                // and copy the picture into the images folder.
-                                image1Filepath = imageSource;
-                                // Marks this image as deliberately replaced, so Save asks before
-                                // overwriting a file of the same name.
-                                image1Changed = true;
-                            }
-                            else if (button.Name == "xbtnBrowse2")
-                            {
-                                image2bmp = new Bitmap(stream);
-                                xpcbImage2.Image = image2bmp;
-                                image2Filepath = imageSource;
-                                image2Changed = true;
-                            }
-                            else if (button.Name == "xbtnBrowse3")
-                            {
-                                image3bmp = new Bitmap(stream);
-                                xpcbImage3.Image = image3bmp;
-                                image3Filepath = imageSource;
-                                image3Changed = true;
-                            }
-
-                            EnableDisableSave(true);
+                            xpcbImage1.Image = new Bitmap(stream);
+                            image1bmp?.Dispose(); //the bitmap of an earlier browse
+                            image1bmp = (Bitmap)xpcbImage1.Image;
+                            // The full source path is kept so that Save can take its file name
+                            // and copy the picture into the images folder.
+                            image1Filepath = imageSource;
+                            // Marks this image as deliberately replaced, so Save asks before
+                            // overwriting a file of the same name.
+                            image1Changed = true;
                         }
+                        else if (button.Name == "xbtnBrowse2")
+                        {
+                            xpcbImage2.Image = new Bitmap(stream);
+                            image2bmp?.Dispose(); //the bitmap of an earlier browse
+                            image2bmp = (Bitmap)xpcbImage2.Image;
+                            image2Filepath = imageSource;
+                            image2Changed = true;
+                        }
+                        else if (button.Name == "xbtnBrowse3")
+                        {
+                            xpcbImage3.Image = new Bitmap(stream);
+                            image3bmp?.Dispose(); //the bitmap of an earlier browse
+                            image3bmp = (Bitmap)xpcbImage3.Image;
+                            image3Filepath = imageSource;
+                            image3Changed = true;
+                        }
+
+                        EnableDisableSave(true);
                     }
                     catch
                     {
@@ -456,6 +459,7 @@ namespace Quiz
             }
 
             //question saved, so can save images
+            bool imagesSaved = true; //stays true only if no image fails, so a failed one leaves the changes unsaved
 
             //save images
             //only prompt overwrite if the image existed before, and the image was changed
@@ -485,6 +489,7 @@ namespace Quiz
                         }
                     }
                 }
+                image1Changed = false; //written, or kept by the user, so a later save does not ask again
             }
             catch
             {
@@ -493,6 +498,7 @@ namespace Quiz
                 xpcbImage1.Image = missingImageIcon; //so no zombie file handle is open
                 File.Delete(savePath + Path.GetFileName(image1Filepath)); //delete in case corrupt file was written
                 MessageBox.Show("Unable to save " + Path.GetFileName(image1Filepath) + ". Try using a different image instead and ensure that the program has the necessary read/write permissions.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                imagesSaved = false;
             }
 
             try
@@ -515,12 +521,14 @@ namespace Quiz
                         }
                     }
                 }
+                image2Changed = false;
             }
             catch
             {
                 xpcbImage2.Image = missingImageIcon;
                 File.Delete(savePath + Path.GetFileName(image2Filepath));
                 MessageBox.Show("Unable to save " + Path.GetFileName(image2Filepath) + ". Try using a different image instead and ensure that the program has the necessary read/write permissions.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                imagesSaved = false;
             }
 
             try
@@ -543,20 +551,22 @@ namespace Quiz
                         }
                     }
                 }
+                image3Changed = false;
             }
             catch
             {
                 xpcbImage3.Image = missingImageIcon;
                 File.Delete(savePath + Path.GetFileName(image3Filepath));
                 MessageBox.Show("Unable to save " + Path.GetFileName(image3Filepath) + ". Try using a different image instead and ensure that the program has the necessary read/write permissions.", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                imagesSaved = false;
             }
 
             //set app state back to editing the question
             method = "edit";
-            EnableDisableSave(false);
+            EnableDisableSave(!imagesSaved);
 
             Cursor.Current = Cursors.Arrow;
-            return true;
+            return imagesSaved;
         }
 
         private void XpctbxBack_Click(object sender, EventArgs e)
@@ -787,6 +797,12 @@ namespace Quiz
                 components.Dispose();
             }
             base.Dispose(disposing);
+            if (disposing) //the browsed bitmaps belong to no control
+            {
+                image1bmp?.Dispose();
+                image2bmp?.Dispose();
+                image3bmp?.Dispose();
+            }
         }
 
         private void InitializeComponent()

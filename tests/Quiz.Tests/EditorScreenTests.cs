@@ -68,10 +68,7 @@ namespace Quiz.Tests
                 // As the browse handler sets them from the chosen file.
                 string source = Path.Combine(folder, colours[i - 1] + ".png");
                 using (var image = new Bitmap(30 + i, 20)) image.Save(source);
-                using (var stream = new FileStream(source, FileMode.Open, FileAccess.Read))
-                {
-                    SetField(screen, $"image{i}bmp", new Bitmap(stream));
-                }
+                SetField(screen, $"image{i}bmp", new Bitmap(new MemoryStream(File.ReadAllBytes(source))));
                 SetField(screen, $"image{i}Filepath", source);
                 SetField(screen, $"image{i}Changed", true);
                 Type(screen, $"xtxtbxText{i}", "XtxtbxText_Enter", colours[i - 1]);
@@ -83,6 +80,8 @@ namespace Quiz.Tests
 
             Assert.Equal(new[] { "[DragAndDrop]~Colours~Red~Yellow~Navy~Red.png~Yellow.png~Navy.png~2~0~1~0~0~0" }, QuizLines(2));
             Assert.Equal(3, Directory.GetFiles(Path.Combine(folder, "config", "images")).Length);
+            // The copied images count as saved, so a later save does not offer to overwrite them.
+            Assert.False(Field<bool>(screen, "image1Changed") || Field<bool>(screen, "image2Changed") || Field<bool>(screen, "image3Changed"));
 
             ReadQuestions.ReadQuestionsM(quiz3: true);
             var reopened = new QuestionDragAndDropEditScreen("edit", 2, 0);
