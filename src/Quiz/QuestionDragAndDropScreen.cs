@@ -99,16 +99,17 @@ namespace Quiz
             // Get path
             string path = Directory.GetCurrentDirectory() + "/config/images/";
 
-            // Set images
-            if (!ReadQuestions.CreateConfigDir()) return; 
+            // Set images. If the config folder cannot be made, the user is warned and the pictures
+            // below show as missing; the question is still set up so that it can be answered.
+            ReadQuestions.CreateConfigDir();
             // One try covers all three pictures, so a failure on the first leaves the later ones
-            // showing their earlier images.
+            // showing their earlier images. Each picture is a copy, so its file is closed at once.
             try
             {
                 if (File.Exists(path + questionDetails[5]))
                 {
                     // Set first image
-                    xpcbImage1.Image = Image.FromFile(path + questionDetails[5]);
+                    using (var image = Image.FromFile(path + questionDetails[5])) xpcbImage1.Image = new Bitmap(image);
                     xpcbImage1.Refresh();
                 }
                 else
@@ -120,7 +121,7 @@ namespace Quiz
                 // Set second image
                 if (File.Exists(path + questionDetails[6]))
                 {
-                    xpcbImage2.Image = Image.FromFile(path + questionDetails[6]);
+                    using (var image = Image.FromFile(path + questionDetails[6])) xpcbImage2.Image = new Bitmap(image);
                     xpcbImage2.Refresh();
                 }
                 else
@@ -132,7 +133,7 @@ namespace Quiz
                 // Set third image
                 if (File.Exists(path + questionDetails[7]))
                 {
-                    xpcbImage3.Image = Image.FromFile(path + questionDetails[7]);
+                    using (var image = Image.FromFile(path + questionDetails[7])) xpcbImage3.Image = new Bitmap(image);
                     xpcbImage3.Refresh();
                 }
                 else
@@ -204,9 +205,9 @@ namespace Quiz
             {
                 Label label = (Label)sender;
                 point = label.Location;
-                // The caption text goes along as the drag data so DragEnter accepts it as text;
-                // the drop itself does not read it.
-                label.DoDragDrop(label.Text, DragDropEffects.Copy | DragDropEffects.Move);
+                // The caption itself goes along as the drag data so DragEnter accepts only this
+                // screen's captions, not text from another window; the drop itself does not read it.
+                label.DoDragDrop(label, DragDropEffects.Copy | DragDropEffects.Move);
             }
         }
         // Called when the picture is dragged onto the panel
@@ -214,8 +215,8 @@ namespace Quiz
         {
             if (!answered)
             {
-                // If the dragged data is text
-                if (e.Data.GetDataPresent(DataFormats.Text))
+                // If the dragged data is a caption
+                if (e.Data.GetDataPresent(typeof(Label)))
                     e.Effect = DragDropEffects.Copy;
                 else
                     e.Effect = DragDropEffects.None;

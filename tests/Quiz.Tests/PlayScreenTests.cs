@@ -73,6 +73,12 @@ namespace Quiz.Tests
 
             var dragAndDrop = Screen<QuestionDragAndDropScreen>(holder);
             Assert.Equal("Yellow", Field<Label>(dragAndDrop, "xlblText2").Text);
+            // A caption dragged from this screen is taken; text dragged in from another window is not.
+            var caption = new DragEventArgs(new DataObject(Field<Label>(dragAndDrop, "xlblText1")), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.None);
+            var outside = new DragEventArgs(new DataObject(DataFormats.Text, "Red"), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
+            Handle(dragAndDrop, "XpctbxImage_DragEnter", Field<PictureBox>(dragAndDrop, "xpcbImage1"), caption);
+            Handle(dragAndDrop, "XpctbxImage_DragEnter", Field<PictureBox>(dragAndDrop, "xpcbImage1"), outside);
+            Assert.Equal((DragDropEffects.Copy, DragDropEffects.None), (caption.Effect, outside.Effect));
             var drop = new DragEventArgs(null, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy);
             foreach (var (text, image) in new[] { ("xlblText1", "xpcbImage1"), ("xlblText2", "xpcbImage3"), ("xlblText3", "xpcbImage2") })
             {
