@@ -267,8 +267,8 @@ namespace Quiz
                 // with it unchanged.
                 Cursor.Current = Cursors.WaitCursor;
 
-                // Set checkbox status for the question. From the third answer on, a box or an
-                // answer hidden because an earlier answer is empty is saved as unticked and empty.
+                // Set checkbox status for the question. A box hidden with its emptied answer is saved
+                // as unticked, and an answer hidden because an earlier one is empty as empty.
                 int answer1 = xchkbxAnswer1.Checked ? 1 : 0;
                 int answer2 = xchkbxAnswer2.Checked ? 1 : 0;
                 int answer3 = xchkbxAnswer3.Checked && xchkbxAnswer3.Visible ? 1 : 0;
